@@ -1,4 +1,6 @@
 using System;
+using System.Data.Common;
+using System.Data.EntityClient;
 using System.Linq;
 using MimeMex.ReceiveTradeTask.MySQL;
 using MT.Framework.Configuration;
@@ -14,9 +16,9 @@ namespace MimeMex.ReceiveTradeTask.Example
         private static void Main()
         {
             MySQLSettings settings = ConfigLoader.Load<MySQLSettings>();
-            string connectionString = "provider=MySql.Data.MySqlClient;metadata=res://*/TradeModel.csdl|res://*/TradeModel.ssdl|res://*/TradeModel.msl;"
-                + "provider connection string=\"server=" + settings.Server + ";database=" + settings.Database
-                + ";user id=" + settings.UserName + ";password=" + settings.Password + "\"";
+            string connectionString = new EntityConnectionStringBuilder { Provider = "MySql.Data.MySqlClient", Metadata = "res://*/TradeModel.csdl|res://*/TradeModel.ssdl|res://*/TradeModel.msl",
+                ProviderConnectionString = new DbConnectionStringBuilder { { "server", settings.Server }, { "database", settings.Database },
+                { "user id", settings.UserName }, { "password", settings.Password } }.ConnectionString }.ConnectionString;
 
             DateTime now = DateTime.Now;
             string flowNo = now.ToString("yyyyMMddHHmmssfff");

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using System.Data.EntityClient;
 using System.IO;
 using System.Linq;
@@ -17,9 +18,9 @@ namespace MimeMex.ReceiveTradeTask.MySQL.Tests
         {
             MySQLSettings settings = ConfigLoader.Load<MySQLSettings>();
             // The library's assembly is named, not res://*, for the reason given in App.config.
-            return "provider=MySql.Data.MySqlClient;metadata=res://MimeMex.ReceiveTradeTask.MySQL/TradeModel.csdl|res://MimeMex.ReceiveTradeTask.MySQL/TradeModel.ssdl|res://MimeMex.ReceiveTradeTask.MySQL/TradeModel.msl;"
-                + "provider connection string=\"server=" + settings.Server + ";database=" + settings.Database
-                + ";user id=" + settings.UserName + ";password=" + settings.Password + "\"";
+            return new EntityConnectionStringBuilder { Provider = "MySql.Data.MySqlClient", Metadata = "res://MimeMex.ReceiveTradeTask.MySQL/TradeModel.csdl|res://MimeMex.ReceiveTradeTask.MySQL/TradeModel.ssdl|res://MimeMex.ReceiveTradeTask.MySQL/TradeModel.msl",
+                ProviderConnectionString = new DbConnectionStringBuilder { { "server", settings.Server }, { "database", settings.Database },
+                { "user id", settings.UserName }, { "password", settings.Password } }.ConnectionString }.ConnectionString;
         }
 
         private static string NewFlowNo()
@@ -96,12 +97,12 @@ namespace MimeMex.ReceiveTradeTask.MySQL.Tests
             {
                 context.AddTototal(NewTotal(flowNo, 1));
                 context.SaveChanges();
-                context.total.First(t => t.FlowNo == flowNo).CashSum = 20.25f;
+                context.total.First(t => t.FlowNo == flowNo).CashSum = 123456.78f;
                 Assert.Equal(1, context.SaveChanges());
             }
             using (TradeContext context = new TradeContext())
             {
-                Assert.Equal(20.25f, context.total.First(t => t.FlowNo == flowNo).CashSum);
+                Assert.Equal(123456.78f, context.total.First(t => t.FlowNo == flowNo).CashSum);
             }
         }
 

@@ -110,7 +110,10 @@ namespace MySqlEntityProvider
                     if (row == null) break;
                     Select select = Bind(project.Input, false);
                     RowType type = (RowType)row.ResultType.EdmType;
-                    select.Columns = string.Join(", ", row.Arguments.Select((argument, i) => Scalar(argument) + " AS " + Quote(type.Properties[i].Name)));
+                    // MariaDB sends a FLOAT column as text rounded to six significant digits, so a
+                    // single-precision value is read as a DOUBLE, which carries all of it.
+                    select.Columns = string.Join(", ", row.Arguments.Select((argument, i) => ((argument.ResultType.EdmType as PrimitiveType)?.PrimitiveTypeKind == PrimitiveTypeKind.Single
+                        ? "CAST(" + Scalar(argument) + " AS DOUBLE)" : Scalar(argument)) + " AS " + Quote(type.Properties[i].Name)));
                     return select;
                 }
                 case DbExpressionKind.Sort:

@@ -1,6 +1,6 @@
 // Stand-in for an Entity Framework 4 (System.Data.Entity) provider for MySQL, which no package
 // registry serves. It hands connections, commands and parameters on to the MySql.Data driver and
-// writes the SQL that the project's jobs need (see SqlGenerator); nothing else is supported.
+// writes the SQL that this project's code needs (see SqlGenerator); nothing else is supported.
 using System;
 using System.Data.Common;
 using System.Reflection;
